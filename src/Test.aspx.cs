@@ -61,7 +61,7 @@ namespace MeldaFen
             bh.ReaderQuotas.MaxStringContentLength = 2147483647;
             using (global::MeldaFen.MeldaFen.PdfGeneratorClient pdfgen = new global::MeldaFen.MeldaFen.PdfGeneratorClient(bh, epa))
             {
-                pdf = pdfgen.GeneratePdfWithHeaderAndFooter(tbHTML.Text, tbHeader.Text, tbFooter.Text, false);
+                pdf = pdfgen.GeneratePdfWithHeaderAndFooter(tbHTML.Text, tbHeader.Text, 30, tbFooter.Text, 40, false);
                 pdfgen.Close();
             }
 

@@ -14,10 +14,10 @@ namespace MeldaFen.MeldaFen {
         System.Threading.Tasks.Task<byte[]> GeneratePdfAsync(string htmlDocument, bool RenderLandscape);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPdfGenerator/GeneratePdfWithHeaderAndFooter", ReplyAction="http://tempuri.org/IPdfGenerator/GeneratePdfWithHeaderAndFooterResponse")]
-        byte[] GeneratePdfWithHeaderAndFooter(string htmlDocument, string Header, string Footer, bool RenderLandscape);
+        byte[] GeneratePdfWithHeaderAndFooter(string htmlDocument, string Header, int TopMargin, string Footer, int BottomMargin, bool RenderLandscape);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPdfGenerator/GeneratePdfWithHeaderAndFooter", ReplyAction="http://tempuri.org/IPdfGenerator/GeneratePdfWithHeaderAndFooterResponse")]
-        System.Threading.Tasks.Task<byte[]> GeneratePdfWithHeaderAndFooterAsync(string htmlDocument, string Header, string Footer, bool RenderLandscape);
+        System.Threading.Tasks.Task<byte[]> GeneratePdfWithHeaderAndFooterAsync(string htmlDocument, string Header, int TopMargin, string Footer, int BottomMargin, bool RenderLandscape);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -51,12 +51,12 @@ namespace MeldaFen.MeldaFen {
             return base.Channel.GeneratePdfAsync(htmlDocument, RenderLandscape);
         }
         
-        public byte[] GeneratePdfWithHeaderAndFooter(string htmlDocument, string Header, string Footer, bool RenderLandscape) {
-            return base.Channel.GeneratePdfWithHeaderAndFooter(htmlDocument, Header, Footer, RenderLandscape);
+        public byte[] GeneratePdfWithHeaderAndFooter(string htmlDocument, string Header, int TopMargin, string Footer, int BottomMargin, bool RenderLandscape) {
+            return base.Channel.GeneratePdfWithHeaderAndFooter(htmlDocument, Header, TopMargin, Footer, BottomMargin, RenderLandscape);
         }
         
-        public System.Threading.Tasks.Task<byte[]> GeneratePdfWithHeaderAndFooterAsync(string htmlDocument, string Header, string Footer, bool RenderLandscape) {
-            return base.Channel.GeneratePdfWithHeaderAndFooterAsync(htmlDocument, Header, Footer, RenderLandscape);
+        public System.Threading.Tasks.Task<byte[]> GeneratePdfWithHeaderAndFooterAsync(string htmlDocument, string Header, int TopMargin, string Footer, int BottomMargin, bool RenderLandscape) {
+            return base.Channel.GeneratePdfWithHeaderAndFooterAsync(htmlDocument, Header, TopMargin, Footer, BottomMargin, RenderLandscape);
         }
     }
 }
