@@ -53,7 +53,7 @@ namespace MeldaFen
             BasicHttpBinding bh;
             EndpointAddress epa;
 
-            URL = "http://devservices.example/PdfServices/PdfGenerator.svc";
+            URL = System.Web.Configuration.WebConfigurationManager.AppSettings["PdfGeneratorUrl"];
             bh = new BasicHttpBinding();
             epa = new EndpointAddress(URL);
             bh.MaxReceivedMessageSize = 2147483647;
