@@ -7,7 +7,7 @@ using System.IO;
 
 namespace NReco.PdfGenerator
 {
-    public enum PageOrientation { Default, Portrait, Landscape }
+    public enum PageOrientation { Default, Landscape }
 
     public class PageMargins
     {
@@ -54,12 +54,10 @@ namespace NReco.PdfGenerator
                 var start = new ProcessStartInfo("wkhtmltopdf", args)
                 {
                     UseShellExecute = false,
-                    RedirectStandardOutput = true,
                     RedirectStandardError = true
                 };
                 using (var process = Process.Start(start))
                 {
-                    process.StandardOutput.ReadToEndAsync();
                     var errors = process.StandardError.ReadToEnd();
                     process.WaitForExit();
                     if (process.ExitCode != 0)
