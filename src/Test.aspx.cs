@@ -41,7 +41,7 @@ namespace MeldaFen
                 }
                 catch (Exception ex)
                 {
-                    Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly);
+                    ClientScript.RegisterStartupScript(GetType(), "MsgBox", "alert(" + System.Web.HttpUtility.JavaScriptStringEncode(ex.ToString(), true) + ");", true);
                 }
             }
         }
