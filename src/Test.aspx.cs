@@ -56,9 +56,9 @@ namespace MeldaFen
             URL = System.Web.Configuration.WebConfigurationManager.AppSettings["PdfGeneratorUrl"];
             bh = new BasicHttpBinding();
             epa = new EndpointAddress(URL);
-            bh.MaxReceivedMessageSize = 2147483647;
-            bh.ReaderQuotas.MaxBytesPerRead = 2147483647;
-            bh.ReaderQuotas.MaxStringContentLength = 2147483647;
+            bh.MaxReceivedMessageSize = int.MaxValue;
+            bh.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
+            bh.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             using (global::MeldaFen.MeldaFen.PdfGeneratorClient pdfgen = new global::MeldaFen.MeldaFen.PdfGeneratorClient(bh, epa))
             {
                 pdf = pdfgen.GeneratePdfWithHeaderAndFooter(tbHTML.Text, tbHeader.Text, 30, tbFooter.Text, 40, false);
